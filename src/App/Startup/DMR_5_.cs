@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace App.Startup
+{
+	internal static class Bootstrap
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[STAThread]
+		private static void Main ()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new DMR.MainForm());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void ShowFatalError (object e)
+		{
+			Exception error = (Exception)e;
+			MessageBox.Show (error.Message + StringTable.k7eZlXv1jO(22358) + error.StackTrace, StringTable.k7eZlXv1jO(22366));
+		}
+	}
+}
+
+namespace App.Diagnostics
+{
+	/// <summary>
+	/// Measures time elapsed during the execution of multiple subroutines.
+	/// </summary>
+	internal class ScopedTimer : Stopwatch, IDisposable
+	{
+		/// <summary>
+		/// Initializes a new instance of the ScopedTimer class and starts the stopwatch.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ScopedTimer()
+		{
+			Start ();
+		}
+
+		/// <summary>
+		/// Stops the stopwatch and prints the elapsed milliseconds to the console.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Dispose()
+		{
+			Stop ();
+			Console.WriteLine (StringTable.k7eZlXv1jO(28214), ElapsedMilliseconds);
+		}
+	}
+}

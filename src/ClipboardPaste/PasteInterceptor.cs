@@ -1,0 +1,40 @@
+namespace ClipboardPaste {
+	using System;
+	using System.Windows.Forms;
+	using System.Runtime.CompilerServices;
+	
+	internal class PasteInterceptor : NativeWindow {
+        private const int WM_CHAR = 0x0102;
+        private const int WM_PASTE = 0x0302;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void WndProc(ref Message e) {
+            // Returning without calling base.WndProc drops the control's own paste, so the text
+            // arrives only as typed characters.
+            if (e.Msg == WM_PASTE) {
+                PasteAsCharacters();
+                return;
+            }
+
+            base.WndProc(ref e);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void PasteAsCharacters() {
+            char character = '\0';
+            Message message;
+            string text = Clipboard.GetText();
+            for (int index = 0; index < text.Length; index++) {
+                character = text[index];
+                message = new Message();
+                message.HWnd = Handle;
+                message.Msg = WM_CHAR;
+                message.WParam = (IntPtr)character;
+                message.LParam = IntPtr.Zero;
+                // Each character goes straight to the base handler as WM_CHAR, so it never comes
+                // back through this override.
+                base.WndProc(ref message);
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace Handlers {
+    public interface IHandler<T> {
+        void Handle(T item);
+    }
+}

@@ -83,7 +83,14 @@ namespace ControlExtensions
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static List<Control> GetAllControls(this object target)
         {
-            return null;
+            // Every control of the collection, each followed by its own nested ones.
+            List<Control> controls = new List<Control>();
+            foreach (Control control in (Control.ControlCollection)target)
+            {
+                controls.Add(control);
+                controls.AddRange(control.Controls.GetAllControls());
+            }
+            return controls;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace DMR
         {
             InitializeComponent();
             // Must follow InitializeComponent so the controls it creates are scaled too.
-            this.Scale(ConfigStore.CommonDlgScalSize);
+            this.Scale(AppSettings.CommonDlgScalSize);
         }
         #endregion
 
@@ -35,12 +35,12 @@ namespace DMR
 
         private void IntroScreenForm_Load(object sender, EventArgs e)
         {
-            ConfigStore.SetControlsFont(this.Controls);
-            ConfigStore.SetPresentPageDlgFlag(this);
+            AppSettings.SetControlsFont(this.Controls);
+            AppSettings.SetPresentPageDlgFlag(this);
 
             // Restores the last saved choice.
-            this.chkWriteIntroScreen.Checked = ConfigStore.WriteIntroPageFlag;
-            this.txtIntroScreen.Text = ConfigStore.IntroScreenPicFile;
+            this.chkWriteIntroScreen.Checked = AppSettings.WriteIntroPageFlag;
+            this.txtIntroScreen.Text = AppSettings.IntroScreenPicFile;
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace DMR
         /// </summary>
         private void IntroScreenForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ConfigStore.WriteIntroPageFlag = this.chkWriteIntroScreen.Checked;
-            ConfigStore.IntroScreenPicFile = this.txtIntroScreen.Text;
+            AppSettings.WriteIntroPageFlag = this.chkWriteIntroScreen.Checked;
+            AppSettings.IntroScreenPicFile = this.txtIntroScreen.Text;
         }
         #endregion
     }

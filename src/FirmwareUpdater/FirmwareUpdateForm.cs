@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace FirmwareUpdater {
@@ -43,6 +44,17 @@ namespace FirmwareUpdater {
             this.hidComm.SetProductId(new UsbIdentifier(512U));
             this.portComm = new PortCommunicator("COM2");
             this.lblPrompt.Text = "DMR Configurator Ready.";
+        }
+
+        /// <summary>
+        /// Sends the firmware file on a worker thread; hidEnabled stays false until it ends.
+        /// </summary>
+        public void UpdateFirmware(string firmwareFile) {
+            this.hidEnabled = false;
+            ThreadPool.QueueUserWorkItem(delegate {
+                this.firmwareUpdate.Send(this.hidComm, firmwareFile);
+                this.BeginInvoke(new MethodInvoker(delegate { this.hidEnabled = true; }));
+            });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

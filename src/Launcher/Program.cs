@@ -15,7 +15,14 @@ namespace Launcher
             Application.EnableVisualStyles();
             // Must run before any window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            try
+            {
+                Application.Run(new MainForm());
+            }
+            catch (Exception ex)
+            {
+                ShowFatalError(ex);
+            }
         }
         /// <summary>
         /// The argument must be an Exception; the casts throw otherwise.

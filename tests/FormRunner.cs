@@ -7,11 +7,16 @@ namespace DMR.Tests
 {
     /// <summary>
     /// Drives the program's windows without a person: a timer acts on a dialog that a menu
-    /// opened modally and closes it, so no test waits on it.
+    /// or a host opened modally and closes it when the act left it open, so no test waits on it.
     /// </summary>
     internal static class FormRunner
     {
         public static void ClickAndActOnDialog(ToolStripItem item, Action<Form> act)
+        {
+            ActOnDialog(item.PerformClick, act);
+        }
+
+        public static void ActOnDialog(Action open, Action<Form> act)
         {
             Exception failure = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -31,10 +36,13 @@ namespace DMR.Tests
                 {
                     failure = ex;
                 }
-                dialog.Close();
+                if (dialog.DialogResult == DialogResult.None)
+                {
+                    dialog.Close();
+                }
             };
             timer.Start();
-            item.PerformClick();
+            open();
             timer.Dispose();
             if (failure != null)
             {

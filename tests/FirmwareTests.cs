@@ -25,9 +25,8 @@ namespace DMR.Tests
                 form.Show();
                 form.UpdateFirmware(firmwareFile);
                 Assert.False(form.IsHidEnabled());
-                FormRunner.PumpUntil(() => form.IsHidEnabled());
                 ProgressBar prgComm = FormRunner.Field<ProgressBar>(form, "prgComm");
-                FormRunner.PumpUntil(() => prgComm.Value == 100);
+                FormRunner.PumpUntil(() => form.IsHidEnabled() && prgComm.Value == 100);
                 Assert.True(form.IsHidEnabled());
                 Assert.Equal(100, prgComm.Value);
                 Assert.Contains("100%...", FormRunner.Field<Label>(form, "lblPrompt").Text);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,6 +76,29 @@ namespace DMR.Tests
             {
                 AppDomain.Unload(restarted);
             }
+        }
+
+        [Fact]
+        public void FactorySettingStaysOpenWhenTheRadioIdIsCleared()
+        {
+            Exception closingFailure = null;
+            ThreadExceptionEventHandler recordFailure = (sender, e) => closingFailure = e.Exception;
+            Application.ThreadException += recordFailure;
+            using (MainForm mainForm = new MainForm())
+            {
+                mainForm.Show();
+                FormRunner.ClickAndActOnDialog(MenuItem(mainForm, "Factory Setting"), dialog =>
+                {
+                    Control txtRadioId = dialog.Controls["txtRadioId"];
+                    txtRadioId.Focus();
+                    txtRadioId.Text = "";
+                    FormRunner.ActOnDialog(dialog.Close, messageBox => { });
+                    Assert.True(dialog.Visible);
+                    txtRadioId.Text = "00000042";
+                });
+            }
+            Application.ThreadException -= recordFailure;
+            Assert.Null(closingFailure);
         }
 
         private static void ReadOptions()

@@ -32,6 +32,11 @@ namespace DMR
 
         private void FactorySettingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Failed validation keeps the form open; save once the entry is valid.
+            if (e.Cancel)
+            {
+                return;
+            }
             if (this.chkOverlapDefault.Checked)
             {
                 AppSettings.OverlapDefault = 1;

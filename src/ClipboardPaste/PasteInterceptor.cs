@@ -1,13 +1,11 @@
 namespace ClipboardPaste {
 	using System;
 	using System.Windows.Forms;
-	using System.Runtime.CompilerServices;
 	
 	internal class PasteInterceptor : NativeWindow {
         private const int WM_CHAR = 0x0102;
         private const int WM_PASTE = 0x0302;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void WndProc(ref Message e) {
             // Returning without calling base.WndProc drops the control's own paste, so the text
             // arrives only as typed characters.
@@ -19,7 +17,6 @@ namespace ClipboardPaste {
             base.WndProc(ref e);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void PasteAsCharacters() {
             char character = '\0';
             Message message;

@@ -1,37 +1,27 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 
 namespace FirmwareUpdater {
     public class FirmwareUpdateForm : Form {
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         public bool IsPortEnabled() {
             return this.portEnabled;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         public void SetPortEnabled(bool value) {
             this.portEnabled = value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         public bool IsHidEnabled() {
             return this.hidEnabled;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         public void SetHidEnabled(bool value) {
             this.hidEnabled = value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public FirmwareUpdateForm() {
             this.portEnabled = true;
             this.hidEnabled = true;
@@ -57,14 +47,12 @@ namespace FirmwareUpdater {
             });
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnCancel_Click(object sender, EventArgs e) {
             this.portEnabled = true;
             this.hidEnabled = false;
             base.Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void FirmwareUpdateForm_FormClosing(object sender, FormClosingEventArgs e) {
             if (e.CloseReason == CloseReason.UserClosing) {
                 if (this.portEnabled && MessageBox.Show("Close the DMR Configurator?", "Closing Configurator", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK) {
@@ -87,13 +75,11 @@ namespace FirmwareUpdater {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void FirmwareUpdateForm_Load(object sender, EventArgs e) {
             this.btnCancel.Visible = false;
             this.btnCancel.Enabled = false;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void firmwareUpdate_ProgressChanged(object sender, ProgressEventArgs e) {
             Label label = this.lblPrompt;
             label.Text = label.Text + e.Message + "...";
@@ -105,7 +91,6 @@ namespace FirmwareUpdater {
             this.portEnabled = true;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
             if (disposing && this.components != null) {
                 this.components.Dispose();
@@ -113,7 +98,6 @@ namespace FirmwareUpdater {
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             this.prgComm = new ProgressBar();
             this.lblPrompt = new Label();

@@ -3,7 +3,6 @@ namespace PasswordDialog
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using YRftZ0nY9y1MokHJKbc;
 
@@ -18,7 +17,6 @@ namespace PasswordDialog
         private System.Windows.Forms.Button btnOk;
         private System.Windows.Forms.Button btnCancel;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PasswordForm()
         {
             this.InitializeComponent();
@@ -26,13 +24,11 @@ namespace PasswordDialog
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (!disposing || (this.components == null))
@@ -46,7 +42,6 @@ namespace PasswordDialog
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnOk_Click(object sender, EventArgs e)
         {
             if (!string.Equals(this.txtPwd.Text, "PASSWORD_PLACEHOLDER"))
@@ -61,7 +56,6 @@ namespace PasswordDialog
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.lblPwd = new System.Windows.Forms.Label();

@@ -1,13 +1,11 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace App.Startup
 {
 	internal static class Bootstrap
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		[STAThread]
 		private static void Main ()
 		{
@@ -16,7 +14,6 @@ namespace App.Startup
 			Application.Run(new DMR.MainForm());
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void ShowFatalError (object e)
 		{
 			Exception error = (Exception)e;
@@ -35,7 +32,6 @@ namespace App.Diagnostics
 		/// <summary>
 		/// Initializes a new instance of the ScopedTimer class and starts the stopwatch.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ScopedTimer()
 		{
 			Start ();
@@ -44,7 +40,6 @@ namespace App.Diagnostics
 		/// <summary>
 		/// Stops the stopwatch and prints the elapsed milliseconds to the console.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Dispose()
 		{
 			Stop ();

@@ -84,8 +84,7 @@ namespace DMR
             // validation sees the padded text.
             if (this.txtRadioId.Text.Length < 8)
             {
-                string tempValue = this.txtRadioId.Text.PadLeft(8, '0');
-                this.txtRadioId.Text = tempValue;
+                this.txtRadioId.Text = this.txtRadioId.Text.PadLeft(8, '0');
             }
         }
     }

@@ -81,8 +81,7 @@ namespace FirmwareUpdater {
         }
 
         private void firmwareUpdate_ProgressChanged(object sender, ProgressEventArgs e) {
-            Label label = this.lblPrompt;
-            label.Text = label.Text + e.Message + "...";
+            this.lblPrompt.Text += e.Message + "...";
             this.prgComm.Value = e.Progress;
             if (!this.hidEnabled) {
                 this.portEnabled = false;

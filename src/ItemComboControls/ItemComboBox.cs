@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Windows.Forms;
 
@@ -68,7 +67,7 @@ namespace ItemComboControls
         {
             ComboItem item = this.SelectedItem as ComboItem;
             if (item != null)
-                return Convert.ToInt32(item.Value);
+                return item.Value;
             return 0;
         }
     }

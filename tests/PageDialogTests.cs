@@ -45,7 +45,7 @@ namespace DMR.Tests
         [Fact]
         public void FactorySettingSavesOptionsThatSurviveARestart()
         {
-            File.Delete(Logger.SettingFile);
+            File.Delete(IniFile.SettingFile);
             AppSettings.LastRadioId = 42;
             using (MainForm mainForm = new MainForm())
             {

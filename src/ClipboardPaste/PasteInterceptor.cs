@@ -6,15 +6,15 @@ namespace ClipboardPaste {
         private const int WM_CHAR = 0x0102;
         private const int WM_PASTE = 0x0302;
 
-        protected override void WndProc(ref Message e) {
+        protected override void WndProc(ref Message m) {
             // Returning without calling base.WndProc drops the control's own paste, so the text
             // arrives only as typed characters.
-            if (e.Msg == WM_PASTE) {
+            if (m.Msg == WM_PASTE) {
                 PasteAsCharacters();
                 return;
             }
 
-            base.WndProc(ref e);
+            base.WndProc(ref m);
         }
 
         private void PasteAsCharacters() {

@@ -21,17 +21,17 @@ namespace DMR
 
         public static string IntroScreenPicFile = "";
 
-        public static int OverlapDefault = Logger.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_OVERLAP_DEFAULT, 0);
+        public static int OverlapDefault = IniFile.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_OVERLAP_DEFAULT, 0);
 
-        public static bool WriteRadioId = Logger.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_RADIO_ID_CHECK, 0) != 0;
+        public static bool WriteRadioId = IniFile.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_RADIO_ID_CHECK, 0) != 0;
 
-        public static int LastRadioId = Logger.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_LAST_RADIO_ID, 1);
+        public static int LastRadioId = IniFile.GetSetting(SGLib.OPTION_NODE, SGLib.OPTION_LAST_RADIO_ID, 1);
 
         /// <summary>
         /// Texts of the language file: "Form" and "Form.Control" name a form's texts,
         /// "Common.KEY" the shared messages.
         /// </summary>
-        private static Dictionary<string, string> dicLanguage = Logger.ReadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language.txt"));
+        private static Dictionary<string, string> dicLanguage = IniFile.ReadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language.txt"));
 
         public static Dictionary<string, string> dicCommon = GetTexts("Common.");
 

@@ -45,12 +45,12 @@ namespace DMR
             {
                 AppSettings.OverlapDefault = 0;
             }
-            Logger.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_OVERLAP_DEFAULT, AppSettings.OverlapDefault);
+            IniFile.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_OVERLAP_DEFAULT, AppSettings.OverlapDefault);
             AppSettings.WriteRadioId = this.chkWriteRadioId.Checked;
             // Leading zeros parse away, so "00000042" is saved as 42.
             AppSettings.LastRadioId = Convert.ToInt32(this.txtRadioId.Text);
-            Logger.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_LAST_RADIO_ID, AppSettings.LastRadioId);
-            Logger.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_RADIO_ID_CHECK, Convert.ToInt32(AppSettings.WriteRadioId));
+            IniFile.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_LAST_RADIO_ID, AppSettings.LastRadioId);
+            IniFile.SetSetting(SGLib.OPTION_NODE, SGLib.OPTION_RADIO_ID_CHECK, Convert.ToInt32(AppSettings.WriteRadioId));
         }
 
         private void txtRadioId_Validating(object sender, System.ComponentModel.CancelEventArgs e)

@@ -8,7 +8,7 @@ namespace DMR
     /// <summary>
     /// Keeps settings as "Node.Key=Value" lines in a file beside the program.
     /// </summary>
-    internal static class Logger
+    internal static class IniFile
     {
         public static readonly string SettingFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings.ini");
 

@@ -84,20 +84,26 @@ namespace DMR.Tests
             Exception closingFailure = null;
             ThreadExceptionEventHandler recordFailure = (sender, e) => closingFailure = e.Exception;
             Application.ThreadException += recordFailure;
-            using (MainForm mainForm = new MainForm())
+            try
             {
-                mainForm.Show();
-                FormRunner.ClickAndActOnDialog(MenuItem(mainForm, "Factory Setting"), dialog =>
+                using (MainForm mainForm = new MainForm())
                 {
-                    Control txtRadioId = dialog.Controls["txtRadioId"];
-                    txtRadioId.Focus();
-                    txtRadioId.Text = "";
-                    FormRunner.ActOnDialog(dialog.Close, messageBox => { });
-                    Assert.True(dialog.Visible);
-                    txtRadioId.Text = "00000042";
-                });
+                    mainForm.Show();
+                    FormRunner.ClickAndActOnDialog(MenuItem(mainForm, "Factory Setting"), dialog =>
+                    {
+                        Control txtRadioId = dialog.Controls["txtRadioId"];
+                        txtRadioId.Focus();
+                        txtRadioId.Text = "";
+                        FormRunner.ActOnDialog(dialog.Close, messageBox => { });
+                        Assert.True(dialog.Visible);
+                        txtRadioId.Text = "00000042";
+                    });
+                }
             }
-            Application.ThreadException -= recordFailure;
+            finally
+            {
+                Application.ThreadException -= recordFailure;
+            }
             Assert.Null(closingFailure);
         }
 
